@@ -1,0 +1,20 @@
+using global::System;
+using global::System.Runtime.CompilerServices;
+using global::Global.Units;
+
+namespace Global.Units {
+    public sealed class Global {
+        static Global() {
+            RuntimeHelpers.RunClassConstructor(typeof(global::Borland.Delphi.Units.System).TypeHandle);
+            Initialize();
+        }
+        public static void Initialize() {
+        }
+        private static class UnitTypes {
+            /// <summary>
+            /// Only declares a TGlobal reference; nothing shown reads or assigns it.
+            /// </summary>
+            private static TGlobal TGlobal;
+        }
+    }
+}
