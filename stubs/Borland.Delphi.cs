@@ -16,7 +16,7 @@ namespace Borland.Delphi {
         public TSetElementTypeAttribute(Type type) {
         }
     }
-    public class a {
+    public class TClass {
     }
     public class Text {
     }

@@ -30,7 +30,7 @@ namespace Borland.Delphi {
 		void BeforeFree();
 	}
 	public interface IProxySystemSupport {
-		bool GetMethodAddress([TAliasType(typeof(a))] a AClass, [In] String AName, out MemberInfo ACode);
+		bool GetMethodAddress([TAliasType(typeof(TClass))] TClass AClass, [In] String AName, out MemberInfo ACode);
 	}
 	public interface ITextDeviceFactory {
 		int Open(Text t, ushort Mode);
