@@ -1,6 +1,5 @@
 using global::System;
 using global::System.Runtime.CompilerServices;
-using global::Global.Units;
 
 namespace Global.Units {
     public sealed class Global {

@@ -1,6 +1,5 @@
 using global::System;
 using global::System.Runtime.CompilerServices;
-using global::Login.Units;
 
 namespace Login.Units {
     public sealed class Login {

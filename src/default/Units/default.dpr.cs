@@ -1,6 +1,5 @@
 using global::System;
 using global::System.Runtime.CompilerServices;
-using global::@default.Units;
 
 namespace @default.Units {
     /// <summary>
