@@ -11,7 +11,7 @@ namespace Global.Units {
         }
         private static class UnitTypes {
             /// <summary>
-            /// Only declares a TGlobal reference; nothing shown reads or assigns it.
+            /// Only declares a TGlobal reference; nothing reads or assigns it.
             /// </summary>
             private static TGlobal TGlobal;
         }
